@@ -7,4 +7,4 @@ test: src/bin/TestWebExportCTL.dll
 	bash tests/pagers.sh
 
 run: src/bin/TestWebExportCTL.dll
-	fastcgi-mono-server4 /socket=tcp:127.0.0.1:9000 /applications=/:src & trap "kill $$!" INT; nginx -p . -c nginx.conf
+	fastcgi-mono-server4 /socket=tcp:127.0.0.1:9000 /applications=/:src & trap "kill $$!" EXIT; nginx -p . -c nginx.conf
