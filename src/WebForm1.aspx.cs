@@ -33,11 +33,11 @@ namespace TestWebExportCTL
 			tblMain.Columns.Add("ColA");
 			tblMain.Columns.Add("ColB");
 			// Runs 1 to 99, giving 99 rows: "A 1"/"B 1" through "A 99"/"B 99".
-			for (int	 i = 1; i < 100; i++)
+			for (int i = 1; i < 100; i++)
 			{
 				System.Data.DataRow myRow = tblMain.NewRow();
 				myRow[0] = "A " + i.ToString();
-				myRow[1] = "B "	+ i.ToString();
+				myRow[1] = "B " + i.ToString();
 				tblMain.Rows.Add(myRow);
 			}
 			DataGrid1.DataSource = tblMain;
